@@ -1,0 +1,8 @@
+namespace Zalvotia.Ics.AlarmClose.Infos.Dtos;
+
+public class CloseRateReportDto
+{
+    public string Module { get; set; }
+
+    public double Rate { get; set; }
+}

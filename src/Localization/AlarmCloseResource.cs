@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.AlarmClose.Localization;
+
+public class AlarmCloseResource
+{
+}
